@@ -4,6 +4,7 @@ namespace ExcelAddInkaohao
     {
         private System.ComponentModel.IContainer components = null;
 		internal Microsoft.Office.Tools.Ribbon.RibbonGroup group1;
+		internal Microsoft.Office.Tools.Ribbon.RibbonButton button1;
 		internal Microsoft.Office.Tools.Ribbon.RibbonButton button2;
 		
 		[System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -23,6 +24,15 @@ namespace ExcelAddInkaohao
 				this.components.Dispose();
 			}
 			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			this.group1 = this.Factory.CreateRibbonGroup();
+			this.button1 = this.Factory.CreateRibbonButton();
+			this.button2 = this.Factory.CreateRibbonButton();
+			this.button1.Click += this.button1_Click;
+			this.button2.Click += this.button2_Click;
 		}
 
 		private void button1_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
